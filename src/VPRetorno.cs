@@ -1,0 +1,9 @@
+using System;
+
+namespace ZenviTor
+{
+    public class VPRetorno
+    {
+        public int codigo;
+    }
+}

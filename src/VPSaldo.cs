@@ -1,0 +1,9 @@
+using System;
+
+namespace ZenviTor
+{
+    public class VPSaldo
+    {
+        public Decimal saldo;
+    }
+}

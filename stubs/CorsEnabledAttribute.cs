@@ -1,0 +1,9 @@
+// Stand-in for the CorsEnabledService sample's marker attribute.
+using System;
+
+namespace CorsEnabledService
+{
+    public class CorsEnabledAttribute : Attribute
+    {
+    }
+}
