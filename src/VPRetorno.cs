@@ -1,5 +1,3 @@
-using System;
-
 namespace ZenviTor
 {
     public class VPRetorno
